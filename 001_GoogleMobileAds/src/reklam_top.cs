@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+using GoogleMobileAds;
+using GoogleMobileAds.Api;
+
+public class reklam_top : MonoBehaviour {
+
+	void Start () {
+		// A top smart banner is requested each time this object starts.
+		BannerView bannerView = new BannerView ("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Top);
+		AdRequest request = new AdRequest.Builder ().Build ();
+		bannerView.LoadAd (request);
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
