@@ -21,12 +21,13 @@ public class fren : MonoBehaviour
 	public virtual void ButonBirakildi()
 	{
 		drag = false;
+		carcontrol.breakValue = 0;
 	}
 
 	public virtual void Update()
 	{
 		// Runs every frame while held, so it overrides any throttle set elsewhere; on release
-		// nothing is reset here.
+		// ButonBirakildi lets the brake go.
 		if (drag == true) {
 			carcontrol.breakValue = 1f;
 			carcontrol.forwardValue = 0;
