@@ -5,10 +5,6 @@ namespace GoogleMobileAds.Api
     /// </summary>
     public class AdRequest
     {
-        private AdRequest()
-        {
-        }
-
         public class Builder
         {
             public AdRequest Build()
