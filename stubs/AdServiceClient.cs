@@ -53,7 +53,7 @@ namespace GoogleMobileAds.Common
 
         public void ShowBannerView() { }
         public void HideBannerView() { }
-        public void DestroyBannerView() { }
-        public void DestroyInterstitial() { }
+        public void DestroyBannerView() { Console.WriteLine("[ad] banner " + adUnitId + " destroyed"); }
+        public void DestroyInterstitial() { Console.WriteLine("[ad] interstitial " + adUnitId + " destroyed"); }
     }
 }

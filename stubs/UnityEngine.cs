@@ -112,8 +112,13 @@ namespace UnityEngine
 		public static string loadedLevelName;
 		public static bool quitCalled;
 
-		/// <summary>Records the level's name and drops the old scene's objects.</summary>
-		public static void LoadLevel (string name) { loadedLevelName = name; GameObject.scene.Clear (); }
+		/// <summary>Records the level's name and drops the old scene's objects, calling their OnDestroy.</summary>
+		public static void LoadLevel (string name)
+		{
+			loadedLevelName = name;
+			GameObject.scene.SelectMany (o => o.components).ToList ().ForEach (c => c.Call ("OnDestroy"));
+			GameObject.scene.Clear ();
+		}
 		public static void Quit () => quitCalled = true;
 	}
 

@@ -150,6 +150,8 @@ public class JobTests
 		Assert.Equal ("[ad] interstitial ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID", Assert.Single (lines, l => l.Contains ("interstitial")));
 		InterstitialAd next = (InterstitialAd)typeof (ReklamGecis).GetField ("reklamObjesi", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (interstitial);
 		Assert.True (next.IsLoaded ());
+		Application.LoadLevel ("level2");
+		Assert.Equal (2, shown.ToString ().Split ("BANNER_AD_UNIT_ID destroyed").Length - 1);
 	}
 
 	[Fact]

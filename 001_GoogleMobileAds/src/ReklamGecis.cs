@@ -28,6 +28,11 @@ public class ReklamGecis : MonoBehaviour {
 		this.reklamObjesi.Show ();
 	}
 
+	void OnDestroy () {
+		this.reklamObjesi.AdClosed -= YeniReklamAl;
+		this.reklamObjesi.Destroy ();
+	}
+
 	public void YeniReklamAl(object sender, System.EventArgs args){
 		AdRequest request = new AdRequest.Builder().Build();
 		this.reklamObjesi.LoadAd (request);

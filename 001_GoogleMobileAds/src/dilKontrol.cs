@@ -12,10 +12,11 @@ public class dilKontrol : MonoBehaviour {
 	public Text mainmenu;
 	public Text over_retry;
 	public Text over_text;
+	private BannerView bannerView;
 	
 	void Start () {
 
-		BannerView bannerView = new BannerView ("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Top);
+		bannerView = new BannerView ("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Top);
 		AdRequest request = new AdRequest.Builder ().Build ();
 
 
@@ -42,5 +43,9 @@ public class dilKontrol : MonoBehaviour {
 			over_retry.text="RETRY";
 			over_text.text="Watch Out!";
 		}
+	}
+
+	void OnDestroy () {
+		bannerView.Destroy ();
 	}
 }

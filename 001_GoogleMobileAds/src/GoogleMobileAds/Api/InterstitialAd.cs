@@ -36,6 +36,11 @@ namespace GoogleMobileAds.Api
             client.ShowInterstitial();
         }
 
+        public void Destroy()
+        {
+            client.DestroyInterstitial();
+        }
+
         void IAdListener.FireAdClosed()
         {
             if (AdClosed != null)
