@@ -1,5 +1,5 @@
 // Stand-in for the Google Mobile Ads service, which is not rebuilt here: an ad loads at once with no network,
-// each ad shown is printed as a line, and a shown interstitial is closed at once by its viewer.
+// each ad shown or destroyed is printed as a line, and a shown interstitial is closed at once by its viewer.
 using System;
 using GoogleMobileAds.Api;
 
