@@ -8,10 +8,10 @@ using UnityEngine.UI;
 using Xunit;
 using static Unity;
 
-/// <summary>The jobs of JOBS.md on the menu and the level as the example builds them, each on a fresh engine.</summary>
-public class JobTests
+/// <summary>The game on the menu and the level as the example builds them, each on a fresh engine.</summary>
+public class GameTests
 {
-	public JobTests () { Engine.Reset (); carpti.carptimi = false; GameMenager.Instance.points = 40; }
+	public GameTests () { Engine.Reset (); carpti.carptimi = false; GameMenager.Instance.points = 40; }
 
 	[Theory]
 	[InlineData ("tr", "Seçili dil: Türkçe", "eng", "Top Player")]
