@@ -9,7 +9,7 @@ public class ReklamGecis : MonoBehaviour {
 	void Start () {
 		reklamObjesi = new InterstitialAd ("ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID");
 		// Every close requests a new ad, and the same handler also makes the first request.
-		this.reklamObjesi.AdClosed += new System.EventHandler<System.EventArgs> (YeniReklamAl);
+		this.reklamObjesi.AdClosed += YeniReklamAl;
 		this.YeniReklamAl (null, null);
 
 		StartCoroutine (ReklamiGoster ());
